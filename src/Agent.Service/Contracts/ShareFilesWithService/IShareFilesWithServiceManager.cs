@@ -1,0 +1,7 @@
+namespace Brimerel.Agent.Service.Contracts.ShareFilesWithService
+{
+    public interface IShareFilesWithServiceManager
+    {
+        void QueueShareFilesForUpload(string sourceFiles, string ticketNumber);
+    }
+}

@@ -1,0 +1,25 @@
+namespace Brimerel.Agent.Service.Contracts.DeviceCommunication
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Represents instrument signature graph data point
+    /// </summary>
+    public class SignatureGraphData
+    {
+        /// <summary>
+        /// Gets or sets Minimum data points
+        /// </summary>
+        public List<int[]> Min { get; set; }
+
+        /// <summary>
+        /// Gets or sets Maximum data points
+        /// </summary>
+        public List<int[]> Max { get; set; }
+
+        /// <summary>
+        /// Gets or sets Array – depends on the data type, up to two values (x, y). E.g.[ “1”, “2”]
+        /// </summary>
+        public List<double[]> Value { get; set; }
+    }
+}

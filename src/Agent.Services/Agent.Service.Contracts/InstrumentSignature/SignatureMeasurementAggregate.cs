@@ -1,0 +1,30 @@
+namespace Brimerel.Agent.Service.Contracts.DeviceCommunication
+{
+    /// <summary>
+    /// Instrument signature aggregates metrics
+    /// </summary>
+    public class SignatureMeasurementAggregate
+    {
+        /// <summary>
+        /// Gets or sets number of measurements
+        /// </summary>
+        public int Count { get; set; }
+
+        /// <summary>
+        /// Gets or sets mean value over time range
+        /// </summary>
+        public int Mean { get; set; }
+
+        //// could be median too, but that's not a per second metric. See comments of metrics actual in Mass Spec.
+
+        /// <summary>
+        /// Gets or sets max value over time range
+        /// </summary>
+        public int Max { get; set; }
+
+        /// <summary>
+        /// Gets or sets min value over time range
+        /// </summary>
+        public int Min { get; set; }
+    }
+}
