@@ -44,7 +44,7 @@ namespace Brimerel.Agent.Service.Contracts
         /// </summary>
         /// <param name="instConfigs">List of instrument configurations containing serial numbers to validate</param>
         /// <returns>A list of model objects containing validation status/results for each instrument</returns>
-        BaseResult<List<InventoryTargetResponse>> ValidateSerialNumber(List<InventoryTableModel> instConfigs);
+        BaseResult<List<Models.InventoryTarget>> ValidateSerialNumber(List<InventoryTableModel> instConfigs);
 
         /// <summary>
         /// Sends the service bundle upload status.

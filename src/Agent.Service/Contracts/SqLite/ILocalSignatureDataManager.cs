@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Brimerel.Adapt.Signature.Contracts.Signature;
+using Brimerel.Agent.Service.Contracts.DeviceCommunication;
 
 namespace Brimerel.Agent.Service.Contracts.SqLite
 {

@@ -1,6 +1,5 @@
 namespace Brimerel.Agent.Service.Contracts.DeviceCommunication
 {
-    using Brimerel.Adapt.Signature.Contracts.Signature;
     using Brimerel.Agent.Service.Model.Metadata;
  
     /// <summary>
