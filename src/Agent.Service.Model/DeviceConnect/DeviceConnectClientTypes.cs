@@ -1,0 +1,9 @@
+namespace Brimerel.Agent.Service.Model.DeviceConnect
+{
+    /// <summary>
+    /// Types of Device Connect client
+    /// </summary>
+    public enum DeviceConnectClientTypes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brimerel.Agent.Service.Model.General
+{
+    /// <summary>
+    /// Parameters of a request to register an instrument
+    /// </summary>
+    public class RegisterInstrumentRequestParams
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brimerel.Agent.Service.Model.General
+{
+    /// <summary>
+    /// Parameters of a request for support
+    /// </summary>
+    public class RequestSupportParams
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brimerel.Agent.Service.Model.SqliteModel
+{
+    /// <summary>
+    /// Software installed on the instrument computer, as stored locally
+    /// </summary>
+    public class LocalInstalledSoftware
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brimerel.Agent.Service.Model.SqliteModel
+{
+    /// <summary>
+    /// File upload request in the local upload queue
+    /// </summary>
+    public class LocalUploadRequest
+    {
+    }
+}

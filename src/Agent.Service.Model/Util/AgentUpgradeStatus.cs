@@ -1,0 +1,9 @@
+namespace Brimerel.Agent.Service.Model.Util
+{
+    /// <summary>
+    /// Progress of an agent upgrade
+    /// </summary>
+    public class AgentUpgradeStatus
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Brimerel.Agent.Service.Model.Util
+{
+    /// <summary>
+    /// Color of a progress notification
+    /// </summary>
+    public enum ProgressNotifyColor
+    {
+        Info
+    }
+}
