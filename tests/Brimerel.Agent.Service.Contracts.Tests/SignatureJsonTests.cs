@@ -15,12 +15,12 @@ namespace Brimerel.Agent.Service.Contracts.Tests
                 ""Provider"": { ""Type"": ""Orbitrap"", ""Model"": ""Exactive Plus"", ""Serial"": ""EXA-04521"" },
                 ""Components"": [ { ""@id"": ""IonSource"", ""Serial"": ""IS-20931"" } ],
                 ""Events"": [ { ""@id"": ""VacuumLow"", ""Severity"": ""warning"" } ],
-                ""Metrics"": [ { ""@id"": ""ForevacuumPressure"" } ]
+                ""Metrics"": [ { ""@id"": ""ForevacuumPressure"", ""Measurements"": { ""Readback"": { ""Count"": 480, ""Mean"": 1.6, ""Max"": 2.1, ""Min"": 1.2 } } } ]
             }
         }";
 
         /// <summary>
-        /// Ids come from the "@id" keys and an event's severity from its lower-case name
+        /// Ids come from the "@id" keys, an event's severity from its lower-case name, and a metric's aggregates keep their fractions
         /// </summary>
         [Fact]
         public void ReadsTngSignatureMessage()
@@ -33,6 +33,9 @@ namespace Brimerel.Agent.Service.Contracts.Tests
             Assert.Equal("VacuumLow", packet.Events[0].OntologyId);
             Assert.Equal(SignatureEventSeverity.Warning, packet.Events[0].Severity);
             Assert.Equal("ForevacuumPressure", packet.Metrics[0].OntologyId);
+            Assert.Equal(1.6, packet.Metrics[0].Measurements.Readback.Mean);
+            Assert.Equal(2.1, packet.Metrics[0].Measurements.Readback.Max);
+            Assert.Equal(1.2, packet.Metrics[0].Measurements.Readback.Min);
         }
 
         /// <summary>

@@ -10,12 +10,12 @@ namespace Brimerel.Agent.Service.Contracts.DeviceCommunication
         /// <summary>
         /// Gets or sets Minimum data points
         /// </summary>
-        public List<int[]> Min { get; set; }
+        public List<double[]> Min { get; set; }
 
         /// <summary>
         /// Gets or sets Maximum data points
         /// </summary>
-        public List<int[]> Max { get; set; }
+        public List<double[]> Max { get; set; }
 
         /// <summary>
         /// Gets or sets Array – depends on the data type, up to two values (x, y). E.g.[ “1”, “2”]

@@ -13,18 +13,18 @@ namespace Brimerel.Agent.Service.Contracts.DeviceCommunication
         /// <summary>
         /// Gets or sets mean value over time range
         /// </summary>
-        public int Mean { get; set; }
+        public double Mean { get; set; }
 
         //// could be median too, but that's not a per second metric. See comments of metrics actual in Mass Spec.
 
         /// <summary>
         /// Gets or sets max value over time range
         /// </summary>
-        public int Max { get; set; }
+        public double Max { get; set; }
 
         /// <summary>
         /// Gets or sets min value over time range
         /// </summary>
-        public int Min { get; set; }
+        public double Min { get; set; }
     }
 }
