@@ -28,7 +28,7 @@ namespace Brimerel.Agent.Service.Contracts.DeviceCommunication
         /// Gets or sets Severity level - Acceptable values are Info, Warning, Alert and Error
         /// </summary>
         [DataMember]
-        [JsonConverter(typeof(StringEnumConverter), new object[] { true })]
+        [JsonConverter(typeof(StringEnumConverter), true)]
         public SignatureEventSeverity Severity { get; set; }
         
         /// <summary>
